@@ -202,9 +202,7 @@ namespace ProtoGameRequest
         // result is a plain ProtoRequest, so no subtype message is written.
         public static ProtoRequest CreatBaseRequest(int CMD)
         {
-            ProtoRequest request = new ProtoRequest();
-            request.ProtoCMD = CMD;
-            return request;
+            return new ProtoRequest { ProtoCMD = CMD };
         }
     }
 
